@@ -16,14 +16,36 @@ internal partial class Formatter : IFormatter, IDisposable
 
 	private GetLengthDelegate _getLength;
 
+	~Formatter()
+	{
+		Dispose(disposing: false);
+	}
+
+	private void ReleaseManagedResources()
+	{
+		_format = null;
+		_getLength = null;
+	}
+
+	private unsafe void ReleaseNativeResources()
+	{
+		NativeMemory.Free(_pLicence);
+		NativeMemory.Free(_strLength);
+		NativeMemory.Free(_strWidth);
+		_pLicence = null;
+		_strLength = null;
+		_strWidth = null;
+	}
+
 	[HandleProcessCorruptedStateExceptions]
 	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 	{
-		// True comes from the public Dispose and releases only managed resources; native resources
-		// are released only when disposing is false.
+		// True comes from the public Dispose and releases managed and native resources; false comes
+		// from the finalizer and releases only native resources.
 		if (disposing)
 		{
 			ReleaseManagedResources();
+			ReleaseNativeResources();
 		}
 		else
 		{

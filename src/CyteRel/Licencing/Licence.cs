@@ -1,0 +1,5 @@
+namespace CyteRel.Licencing;
+
+public struct Licence
+{
+}

@@ -1,0 +1,5 @@
+namespace CyteRel.Numeric;
+
+public class NumericGrid
+{
+}

@@ -1,0 +1,3 @@
+namespace CyteRel.SawingOptimizer;
+
+public delegate string FormatDelegate(double value);

@@ -1,0 +1,3 @@
+namespace CyteRel.SawingOptimizer;
+
+public delegate int GetLengthDelegate(string text);

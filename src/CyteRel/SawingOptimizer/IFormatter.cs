@@ -1,0 +1,5 @@
+namespace CyteRel.SawingOptimizer;
+
+public interface IFormatter
+{
+}
