@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using CyteRel.Licencing;
 using CyteRel.SawingOptimizer;
@@ -37,7 +36,6 @@ internal partial class Formatter : IFormatter, IDisposable
 		_strWidth = null;
 	}
 
-	[HandleProcessCorruptedStateExceptions]
 	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 	{
 		// True comes from the public Dispose and releases managed and native resources; false comes

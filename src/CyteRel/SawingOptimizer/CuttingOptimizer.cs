@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics;
-using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using CyteRel.Numeric;
 
@@ -35,7 +34,6 @@ public abstract class CuttingOptimizer : IDisposable
 	{
 	}
 
-	[HandleProcessCorruptedStateExceptions]
 	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 	{
 	}
